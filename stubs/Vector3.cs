@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine's Vector3: only what the records use.
 namespace UnityEngine
 {
-    [System.Serializable]
     public struct Vector3
     {
         public float x, y, z;
